@@ -1,0 +1,42 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityScript;
+
+[Serializable]
+public class addScale : MonoBehaviour
+{
+	public Vector3 startScale;
+	public Vector3 endScale;
+	public addScale()
+	{
+		this.startScale = Vector3.one;
+        this.endScale = Vector3.zero;
+	}
+	public virtual IEnumerator changeScale()
+	{
+		float t = 0;
+        // At 0.25 per second, t reaches 1 after about four seconds.
+        float speed = 0.25f;
+		while (t < 1.0f)
+		{
+			t += (Time.deltaTime * speed);
+			transform.localScale = Vector3.Lerp(startScale, endScale, t);
+			yield return null;
+		}
+		// The scale is then forced to (0.5, 0.5, 0.5), overriding endScale.
+		Vector3 scaleX = transform.localScale;
+		scaleX.x = 0.5f;
+		transform.localScale = scaleX;
+		Vector3 scaleY = transform.localScale;
+		scaleY.y = 0.5f;
+		transform.localScale = scaleY;
+		Vector3 scaleZ = transform.localScale;
+		scaleZ.z = 0.5f;
+		transform.localScale = scaleZ;
+	}
+	public virtual void Main()
+	{
+	}
+}

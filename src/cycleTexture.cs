@@ -1,0 +1,45 @@
+using System;
+using UnityEngine;
+using UnityScript.Lang;
+using Random = UnityEngine.Random;
+
+[Serializable]
+public class cycleTexture : MonoBehaviour
+{
+	public Texture2D[] textures;
+	public AudioClip sound;
+	public float delay1;
+	public float delay2;
+	public float delay3;
+	public RaycastHit hit;
+	private int textureCounter;
+	private int loopCounter;
+	private float temps;
+	public cycleTexture()
+	{
+        delay1 = 0.1f;
+        delay2 = 0.1f;
+	}
+	public virtual void Start()
+	{
+        // LoadAudioClip hides the renderer; the first cycle, delay2 seconds later, shows it again.
+        InvokeRepeating("CycleTextures", delay2, delay3);
+        LoadAudioClip();
+	}
+	public virtual void CycleTextures()
+	{
+        renderer.enabled = true;
+        // Increments before indexing, so several textures start at textures[1]; an empty array
+        // divides by zero.
+        textureCounter = (textureCounter += 1) % Extensions.get_length(textures);
+        renderer.material.mainTexture = textures[textureCounter];
+	}
+	public virtual void LoadAudioClip()
+	{
+        audio.PlayOneShot(sound);
+        renderer.enabled = false;
+	}
+	public virtual void Main()
+	{
+	}
+}
