@@ -97,9 +97,9 @@ public class levelTwo : MonoBehaviour {
 	
 	public virtual void Start ()
 	{
-		// The same range of 0 to 8 is used in CheckRanNumber, so the first screen comes from the
+		// The same range of 0 to 9 is used in CheckRanNumber, so the first screen comes from the
 		// same set as later ones. Each step of 20 units along x shifts "All" by one screen.
-		ranNumber = UnityEngine.Random.Range(0, 9);
+		ranNumber = UnityEngine.Random.Range(0, 10);
 		allPosition = ranNumber * -20;
 		Vector3 allPos = GameObject.Find("All").transform.position;
 		allPos.x = allPosition;
@@ -338,9 +338,7 @@ public class levelTwo : MonoBehaviour {
 				tryAgainAnim.active = true;
 				tryAgainAnim.animation.Play("popUp");
 				blocker.collider.enabled = true;
-				// This wrong pick locks input for 4 seconds rather than the 2 used by the other
-				// wrong picks.
-				Invoke("Block", 4);
+				Invoke("Block", 2);
 			}
 			else if (	Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "P3number4") {
 				textureCounter = 0;
@@ -1022,11 +1020,11 @@ public class levelTwo : MonoBehaviour {
 	
 	public virtual void CheckRanNumber ()
 	{
-		// Random.Range with int arguments excludes the upper bound, so ranNumber is 0 to 8 and
-		// "All" lands at x = 0, -20, ... -160; for example, ranNumber 3 gives x = -60.
-		ranNumber = UnityEngine.Random.Range(0, 9);
+		// Random.Range with int arguments excludes the upper bound, so ranNumber is 0 to 9 and
+		// "All" lands at x = 0, -20, ... -180; for example, ranNumber 3 gives x = -60.
+		ranNumber = UnityEngine.Random.Range(0, 10);
 		// This re-rolls until the screen differs from the one just shown, so a right pick never
-		// leaves the child on the same screen. Each roll has an 8 in 9 chance of success, so the
+		// leaves the child on the same screen. Each roll has a 9 in 10 chance of success, so the
 		// recursion ends quickly.
 		if(prevRanNumber == ranNumber){
 			CheckRanNumber();
