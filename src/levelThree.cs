@@ -194,7 +194,7 @@ public class levelThree : MonoBehaviour
 	public int newcameraposition;
 	public addScale scriptName;
 	/// <summary>
-	/// Index of the question in view, 0 to 18.
+	/// Index of the question in view, 0 to 19.
 	/// </summary>
 	public int ranNumber;
 	/// <summary>
@@ -212,9 +212,9 @@ public class levelThree : MonoBehaviour
 	/// </summary>
 	public void Start ()
 	{
-		// The integer overload of Random.Range leaves out its upper bound, so ranNumber is 0 to 18
+		// The integer overload of Random.Range leaves out its upper bound, so ranNumber is 0 to 19
 		// here. The int cast changes nothing.
-		ranNumber = (int)Random.Range(0,19);
+		ranNumber = (int)Random.Range(0,20);
 		// Slides the parent "All" so that its x is -20 times ranNumber. For example, ranNumber 3
 		// gives x = -60. Only x changes; y and z keep their values.
 		allPosition = ranNumber * -20;
@@ -2189,7 +2189,7 @@ public class levelThree : MonoBehaviour
 				if(completecounter == 1)
 				StartCoroutine(AnimateBoxSlideLevel1());
 			}
-			else if(Physics.Raycast(ray,out hit,10000)  && (hit.transform.name == "mouse79Num9_20" || hit.transform.name == "mouseAni4_20"))
+			else if(Physics.Raycast(ray,out hit,10000)  && (hit.transform.name == "mouse80Num9_20" || hit.transform.name == "mouseAni4_20"))
 			{
 				textureCounter = 0;
 				loopCounter = 0;
@@ -2233,12 +2233,12 @@ public class levelThree : MonoBehaviour
 	/// <summary>
 	/// Draws again until the value differs from the question last shown, so the same question never
 	/// comes up twice in a row. For example, with prevRanNumber 5, a draw of 5 recurses and a draw
-	/// of 6 is used. Each draw repeats with a chance of 1 in 19, so the recursion is almost always
+	/// of 6 is used. Each draw repeats with a chance of 1 in 20, so the recursion is almost always
 	/// one or two calls deep.
 	/// </summary>
 	public void CheckRanNumber()
 	{
-		ranNumber = (int)Random.Range(0,19);
+		ranNumber = (int)Random.Range(0,20);
 		if( prevRanNumber == ranNumber)
 			CheckRanNumber();
 		else
