@@ -160,8 +160,8 @@ public class levelFour : MonoBehaviour {
 	/// out 20 units apart along x.
 	/// </summary>
 	public virtual void  Start (){
-		// The int overload of Random.Range excludes its upper bound, so this yields 0 to 18.
-		ranNumber = Random.Range(0,19);
+		// The int overload of Random.Range excludes its upper bound, so this yields 0 to 19.
+		ranNumber = Random.Range(0,20);
 			
 		// Question index times -20 gives the x offset. For example, index 3 gives x = -60, and
 		// index 18 gives x = -360.
@@ -187,8 +187,8 @@ public class levelFour : MonoBehaviour {
 			// Each answer can be hit under two names, a "mouseNNNumX_Q" object and a "mouseAniA_Q"
 			// object. Q is the question number 1 to 20, and A is the choice slot 1 to 4. These
 			// strings must match the scene object names exactly, or the tap does nothing.
-			if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse1Num3_1" ||
-			    hit.transform.name == "mouseAni1_1"){
+			if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse1Num3_1" ||
+			    hit.transform.name == "mouseAni1_1")){
 				// This is a wrong answer. It resets the counters, plays the try-again clip and
 				// pops up the try-again animation.
 				textureCounter = 0;
@@ -203,8 +203,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse2Num2_1" ||
-			    hit.transform.name == "mouseAni2_1"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse2Num2_1" ||
+			    hit.transform.name == "mouseAni2_1")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -216,8 +216,8 @@ public class levelFour : MonoBehaviour {
 				
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse3Num1_1" ||
-			    hit.transform.name == "mouseAni3_1"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse3Num1_1" ||
+			    hit.transform.name == "mouseAni3_1")){
 				// This is the correct answer for question 1. Every correct branch follows the same
 				// steps, differing only in which ques, numberAdd and Pmouse objects it uses.
 				textureCounter = 0;
@@ -303,8 +303,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse4Num4_1" ||
-			    hit.transform.name == "mouseAni4_1"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse4Num4_1" ||
+			    hit.transform.name == "mouseAni4_1")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -316,8 +316,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse6Num0_2" ||
-			    hit.transform.name == "mouseAni2_2"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse6Num0_2" ||
+			    hit.transform.name == "mouseAni2_2")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -328,8 +328,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse7Num3_2" ||
-			    hit.transform.name == "mouseAni3_2"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse7Num3_2" ||
+			    hit.transform.name == "mouseAni3_2")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -340,8 +340,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse8Num4_2" ||
-			    hit.transform.name == "mouseAni4_2"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse8Num4_2" ||
+			    hit.transform.name == "mouseAni4_2")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -352,8 +352,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse5Num2_2" ||
-			    hit.transform.name == "mouseAni1_2"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse5Num2_2" ||
+			    hit.transform.name == "mouseAni1_2")){
 				// This is the correct answer for question 2. It mirrors question 1, using ques2,
 				// numberAdd2_2S and Pmouse6/7/8.
 				textureCounter = 0;
@@ -425,8 +425,8 @@ public class levelFour : MonoBehaviour {
 				}
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse9Num2_3" ||
-			    hit.transform.name == "mouseAni1_3"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse9Num2_3" ||
+			    hit.transform.name == "mouseAni1_3")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -438,8 +438,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse10Num3_3" ||
-			    hit.transform.name == "mouseAni2_3"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse10Num3_3" ||
+			    hit.transform.name == "mouseAni2_3")){
 				// This is the correct answer for question 3, with Pmouse9/11/12.
 				textureCounter = 0;
 				
@@ -509,8 +509,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse11Num1_3" ||
-			    hit.transform.name == "mouseAni3_3"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse11Num1_3" ||
+			    hit.transform.name == "mouseAni3_3")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -522,8 +522,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse12Num4_3" ||
-			    hit.transform.name == "mouseAni4_3"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse12Num4_3" ||
+			    hit.transform.name == "mouseAni4_3")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -535,8 +535,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse13Num7_4" ||
-			    hit.transform.name == "mouseAni1_4"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse13Num7_4" ||
+			    hit.transform.name == "mouseAni1_4")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -547,8 +547,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse14Num9_4" ||
-			    hit.transform.name == "mouseAni2_4"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse14Num9_4" ||
+			    hit.transform.name == "mouseAni2_4")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -559,8 +559,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse15Num8_4" ||
-			    hit.transform.name == "mouseAni3_4"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse15Num8_4" ||
+			    hit.transform.name == "mouseAni3_4")){
 				// This is the correct answer for question 4, with Pmouse13/14/16.
 				textureCounter = 0;
 				
@@ -630,8 +630,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse16Num5_4" ||
-			    hit.transform.name == "mouseAni4_4"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse16Num5_4" ||
+			    hit.transform.name == "mouseAni4_4")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -644,8 +644,8 @@ public class levelFour : MonoBehaviour {
 			}
 			
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse17Num4_5" ||
-			    hit.transform.name == "mouseAni1_5"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse17Num4_5" ||
+			    hit.transform.name == "mouseAni1_5")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -656,8 +656,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse18Num6_5" ||
-			    hit.transform.name == "mouseAni2_5"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse18Num6_5" ||
+			    hit.transform.name == "mouseAni2_5")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -668,8 +668,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse19Num5_5" ||
-			    hit.transform.name == "mouseAni3_5"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse19Num5_5" ||
+			    hit.transform.name == "mouseAni3_5")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -680,8 +680,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse20Num1_5" ||
-			    hit.transform.name == "mouseAni4_5"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse20Num1_5" ||
+			    hit.transform.name == "mouseAni4_5")){
 				// This is the correct answer for question 5, with Pmouse17/18/19.
 				textureCounter = 0;
 				
@@ -752,8 +752,8 @@ public class levelFour : MonoBehaviour {
 				}
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse21Num9_6" ||
-			    hit.transform.name == "mouseAni1_6"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse21Num9_6" ||
+			    hit.transform.name == "mouseAni1_6")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -764,8 +764,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse22Num0_6" ||
-			    hit.transform.name == "mouseAni2_6"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse22Num0_6" ||
+			    hit.transform.name == "mouseAni2_6")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -776,8 +776,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse23Num10_6" ||
-			    hit.transform.name == "mouseAni3_6"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse23Num10_6" ||
+			    hit.transform.name == "mouseAni3_6")){
 				// This is the correct answer for question 6, with Pmouse21/22/24.
 				textureCounter = 0;
 				
@@ -849,8 +849,8 @@ public class levelFour : MonoBehaviour {
 			}
 			
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse24Num1_6" ||
-			    hit.transform.name == "mouseAni4_6"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse24Num1_6" ||
+			    hit.transform.name == "mouseAni4_6")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -862,8 +862,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse26Num4_7" ||
-			    hit.transform.name == "mouseAni2_7"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse26Num4_7" ||
+			    hit.transform.name == "mouseAni2_7")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -874,8 +874,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse27Num1_7" ||
-			    hit.transform.name == "mouseAni3_7"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse27Num1_7" ||
+			    hit.transform.name == "mouseAni3_7")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -886,8 +886,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse28Num2_7" ||
-			    hit.transform.name == "mouseAni4_7"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse28Num2_7" ||
+			    hit.transform.name == "mouseAni4_7")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -899,8 +899,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse25Num3_7" ||
-			    hit.transform.name == "mouseAni1_7"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse25Num3_7" ||
+			    hit.transform.name == "mouseAni1_7")){
 				// This is the correct answer for question 7, with Pmouse26/27/28.
 				textureCounter = 0;
 				
@@ -972,8 +972,8 @@ public class levelFour : MonoBehaviour {
 			}
 			
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse29Num10_8" ||
-			    hit.transform.name == "mouseAni1_8"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse29Num10_8" ||
+			    hit.transform.name == "mouseAni1_8")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -984,8 +984,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse30Num0_8" ||
-			    hit.transform.name == "mouseAni2_8"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse30Num0_8" ||
+			    hit.transform.name == "mouseAni2_8")){
 				// This is the correct answer for question 8, with Pmouse29/31/32.
 				textureCounter = 0;
 				
@@ -1055,8 +1055,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse31Num1_8" ||
-			    hit.transform.name == "mouseAni3_8"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse31Num1_8" ||
+			    hit.transform.name == "mouseAni3_8")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1068,8 +1068,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse32Num5_8" ||
-			    hit.transform.name == "mouseAni4_8"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse32Num5_8" ||
+			    hit.transform.name == "mouseAni4_8")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1081,8 +1081,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse33Num4_9" ||
-			    hit.transform.name == "mouseAni1_9"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse33Num4_9" ||
+			    hit.transform.name == "mouseAni1_9")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1093,8 +1093,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse34Num10_9" ||
-			    hit.transform.name == "mouseAni2_9"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse34Num10_9" ||
+			    hit.transform.name == "mouseAni2_9")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1105,8 +1105,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse35Num1_9" ||
-			    hit.transform.name == "mouseAni3_9"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse35Num1_9" ||
+			    hit.transform.name == "mouseAni3_9")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1118,8 +1118,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse36Num5_9" ||
-			    hit.transform.name == "mouseAni4_9"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse36Num5_9" ||
+			    hit.transform.name == "mouseAni4_9")){
 				// This is the correct answer for question 9, with Pmouse33/34/35.
 				textureCounter = 0;
 				
@@ -1190,8 +1190,8 @@ public class levelFour : MonoBehaviour {
 				}
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse37Num10_10" ||
-			    hit.transform.name == "mouseAni1_10"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse37Num10_10" ||
+			    hit.transform.name == "mouseAni1_10")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1202,8 +1202,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse38Num9_10" ||
-			    hit.transform.name == "mouseAni2_10"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse38Num9_10" ||
+			    hit.transform.name == "mouseAni2_10")){
 				// This is the correct answer for question 10, with Pmouse37/39/40.
 				textureCounter = 0;
 				
@@ -1273,8 +1273,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse39Num8_10" ||
-			    hit.transform.name == "mouseAni3_10"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse39Num8_10" ||
+			    hit.transform.name == "mouseAni3_10")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1286,8 +1286,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse40Num7_10" ||
-			    hit.transform.name == "mouseAni4_10"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse40Num7_10" ||
+			    hit.transform.name == "mouseAni4_10")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1299,8 +1299,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse41Num4_11" ||
-			    hit.transform.name == "mouseAni1_11"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse41Num4_11" ||
+			    hit.transform.name == "mouseAni1_11")){
 				// This is the correct answer for question 11, with Pmouse42/43/44.
 				textureCounter = 0;
 				
@@ -1370,8 +1370,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse42Num7_11" ||
-			    hit.transform.name == "mouseAni2_11"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse42Num7_11" ||
+			    hit.transform.name == "mouseAni2_11")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1382,8 +1382,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse43Num3_11" ||
-			    hit.transform.name == "mouseAni3_11"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse43Num3_11" ||
+			    hit.transform.name == "mouseAni3_11")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1394,33 +1394,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse44Num2_11" ||
-			    hit.transform.name == "mouseAni4_11"){
-				textureCounter = 0;
-				loopCounter = 0;
-				audio.PlayOneShot(tryAgain);
-				
-				tryAgainAnim.active = true;
-				tryAgainAnim.animation.Play("popUp");
-				
-				blocker.collider.enabled = true;
-				Invoke("Block", 2);
-			}
-			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse45Num2_12" ||
-			    hit.transform.name == "mouseAni1_12"){
-				textureCounter = 0;
-				loopCounter = 0;
-				audio.PlayOneShot(tryAgain);
-				
-				tryAgainAnim.active = true;
-				tryAgainAnim.animation.Play("popUp");
-				
-				blocker.collider.enabled = true;
-				Invoke("Block", 2);
-			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse46Num6_12" ||
-			    hit.transform.name == "mouseAni2_12"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse44Num2_11" ||
+			    hit.transform.name == "mouseAni4_11")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1432,8 +1407,33 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse47Num4_12" ||
-			    hit.transform.name == "mouseAni3_12"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse45Num2_12" ||
+			    hit.transform.name == "mouseAni1_12")){
+				textureCounter = 0;
+				loopCounter = 0;
+				audio.PlayOneShot(tryAgain);
+				
+				tryAgainAnim.active = true;
+				tryAgainAnim.animation.Play("popUp");
+				
+				blocker.collider.enabled = true;
+				Invoke("Block", 2);
+			}
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse46Num6_12" ||
+			    hit.transform.name == "mouseAni2_12")){
+				textureCounter = 0;
+				loopCounter = 0;
+				audio.PlayOneShot(tryAgain);
+				
+				tryAgainAnim.active = true;
+				tryAgainAnim.animation.Play("popUp");
+				
+				blocker.collider.enabled = true;
+				Invoke("Block", 2);
+			}
+			
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse47Num4_12" ||
+			    hit.transform.name == "mouseAni3_12")){
 				// This is the correct answer for question 12, with Pmouse45/46/48.
 				textureCounter = 0;
 				
@@ -1503,8 +1503,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse48Num1_12" ||
-			    hit.transform.name == "mouseAni4_12"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse48Num1_12" ||
+			    hit.transform.name == "mouseAni4_12")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1516,8 +1516,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse49Num2_13" ||
-			    hit.transform.name == "mouseAni1_13"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse49Num2_13" ||
+			    hit.transform.name == "mouseAni1_13")){
 				// This is the correct answer for question 13, with Pmouse50/51/52.
 				textureCounter = 0;
 				
@@ -1587,8 +1587,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse50Num4_13" ||
-			    hit.transform.name == "mouseAni2_13"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse50Num4_13" ||
+			    hit.transform.name == "mouseAni2_13")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1599,21 +1599,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse51Num9_13" ||
-			    hit.transform.name == "mouseAni3_13"){
-				textureCounter = 0;
-				loopCounter = 0;
-				audio.PlayOneShot(tryAgain);
-				
-				tryAgainAnim.active = true;
-				tryAgainAnim.animation.Play("popUp");
-				
-				blocker.collider.enabled = true;
-				Invoke("Block", 2);
-			}
-			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse52Num1_13" ||
-			    hit.transform.name == "mouseAni4_13"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse51Num9_13" ||
+			    hit.transform.name == "mouseAni3_13")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1625,8 +1612,21 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse53Num8_14" ||
-			    hit.transform.name == "mouseAni1_14"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse52Num1_13" ||
+			    hit.transform.name == "mouseAni4_13")){
+				textureCounter = 0;
+				loopCounter = 0;
+				audio.PlayOneShot(tryAgain);
+				
+				tryAgainAnim.active = true;
+				tryAgainAnim.animation.Play("popUp");
+				
+				blocker.collider.enabled = true;
+				Invoke("Block", 2);
+			}
+			
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse53Num8_14" ||
+			    hit.transform.name == "mouseAni1_14")){
 				// This is the correct answer for question 14, with Pmouse54/55/56.
 				textureCounter = 0;
 				
@@ -1697,8 +1697,8 @@ public class levelFour : MonoBehaviour {
 				}
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse54Num0_14" ||
-			    hit.transform.name == "mouseAni2_14"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse54Num0_14" ||
+			    hit.transform.name == "mouseAni2_14")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1710,8 +1710,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse55Num7_14" ||
-			    hit.transform.name == "mouseAni3_14"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse55Num7_14" ||
+			    hit.transform.name == "mouseAni3_14")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1723,8 +1723,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse56Num6_14" ||
-			    hit.transform.name == "mouseAni4_14"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse56Num6_14" ||
+			    hit.transform.name == "mouseAni4_14")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1737,8 +1737,8 @@ public class levelFour : MonoBehaviour {
 			}
 			
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse57Num9_15" ||
-			    hit.transform.name == "mouseAni1_15"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse57Num9_15" ||
+			    hit.transform.name == "mouseAni1_15")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1750,8 +1750,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse58Num4_15" ||
-			    hit.transform.name == "mouseAni2_15"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse58Num4_15" ||
+			    hit.transform.name == "mouseAni2_15")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1763,8 +1763,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse59Num5_15" ||
-			    hit.transform.name == "mouseAni3_15"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse59Num5_15" ||
+			    hit.transform.name == "mouseAni3_15")){
 				// This is the correct answer for question 15, with Pmouse57/58/60.
 				textureCounter = 0;
 				
@@ -1834,8 +1834,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse60Num2_15" ||
-			    hit.transform.name == "mouseAni4_15"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse60Num2_15" ||
+			    hit.transform.name == "mouseAni4_15")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1847,8 +1847,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse61Num3_16" ||
-			    hit.transform.name == "mouseAni1_16"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse61Num3_16" ||
+			    hit.transform.name == "mouseAni1_16")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1860,8 +1860,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse62Num2_16" ||
-			    hit.transform.name == "mouseAni2_16"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse62Num2_16" ||
+			    hit.transform.name == "mouseAni2_16")){
 				// This is the correct answer for question 16, with Pmouse61/63/64.
 				textureCounter = 0;
 				
@@ -1931,8 +1931,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse63Num1_16" ||
-			    hit.transform.name == "mouseAni3_16"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse63Num1_16" ||
+			    hit.transform.name == "mouseAni3_16")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1944,8 +1944,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse64Num4_16" ||
-			    hit.transform.name == "mouseAni4_16"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse64Num4_16" ||
+			    hit.transform.name == "mouseAni4_16")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -1957,8 +1957,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse65Num4_17" ||
-			    hit.transform.name == "mouseAni1_17"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse65Num4_17" ||
+			    hit.transform.name == "mouseAni1_17")){
 				// This is the correct answer for question 17, with Pmouse66/67/68.
 				textureCounter = 0;
 				
@@ -2028,8 +2028,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse66Num1_17" ||
-			    hit.transform.name == "mouseAni2_17"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse66Num1_17" ||
+			    hit.transform.name == "mouseAni2_17")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2041,8 +2041,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse67Num0_17" ||
-			    hit.transform.name == "mouseAni3_17"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse67Num0_17" ||
+			    hit.transform.name == "mouseAni3_17")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2054,8 +2054,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse68Num9_17" ||
-			    hit.transform.name == "mouseAni4_17"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse68Num9_17" ||
+			    hit.transform.name == "mouseAni4_17")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2067,8 +2067,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse69Num1_18" ||
-			    hit.transform.name == "mouseAni1_18"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse69Num1_18" ||
+			    hit.transform.name == "mouseAni1_18")){
 				// This is the correct answer for question 18, with Pmouse70/71/72.
 				textureCounter = 0;
 				
@@ -2138,8 +2138,8 @@ public class levelFour : MonoBehaviour {
 					StartCoroutine (AnimateBoxSlideLevel1());
 				}
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse70Num0_18" ||
-			    hit.transform.name == "mouseAni2_18"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse70Num0_18" ||
+			    hit.transform.name == "mouseAni2_18")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2151,8 +2151,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse71Num3_18" ||
-			    hit.transform.name == "mouseAni3_18"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse71Num3_18" ||
+			    hit.transform.name == "mouseAni3_18")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2164,8 +2164,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse72Num2_18" ||
-			    hit.transform.name == "mouseAni4_18"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse72Num2_18" ||
+			    hit.transform.name == "mouseAni4_18")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2176,8 +2176,8 @@ public class levelFour : MonoBehaviour {
 				blocker.collider.enabled = true;
 				Invoke("Block", 2);
 			}
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse73Num2_19" ||
-			    hit.transform.name == "mouseAni1_19"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse73Num2_19" ||
+			    hit.transform.name == "mouseAni1_19")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2189,8 +2189,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse74Num3_19" ||
-			    hit.transform.name == "mouseAni2_19"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse74Num3_19" ||
+			    hit.transform.name == "mouseAni2_19")){
 				// This is the correct answer for question 19, with Pmouse73/75/76.
 				textureCounter = 0;
 				
@@ -2261,8 +2261,8 @@ public class levelFour : MonoBehaviour {
 				}
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse75Num7_19" ||
-			    hit.transform.name == "mouseAni3_19"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse75Num7_19" ||
+			    hit.transform.name == "mouseAni3_19")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2274,8 +2274,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse76Num10_19" ||
-			    hit.transform.name == "mouseAni4_19"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse76Num10_19" ||
+			    hit.transform.name == "mouseAni4_19")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2287,8 +2287,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse77Num7_20" ||
-			    hit.transform.name == "mouseAni1_20"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse77Num7_20" ||
+			    hit.transform.name == "mouseAni1_20")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2300,8 +2300,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse78Num8_20" ||
-			    hit.transform.name == "mouseAni2_20"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse78Num8_20" ||
+			    hit.transform.name == "mouseAni2_20")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2313,8 +2313,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse79Num2_20" ||
-			    hit.transform.name == "mouseAni3_20"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse79Num2_20" ||
+			    hit.transform.name == "mouseAni3_20")){
 				textureCounter = 0;
 				loopCounter = 0;
 				audio.PlayOneShot(tryAgain);
@@ -2326,8 +2326,8 @@ public class levelFour : MonoBehaviour {
 				Invoke("Block", 2);
 			}
 			
-			else if (Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "mouse80Num3_20" ||
-			    hit.transform.name == "mouseAni4_20"){
+			else if (Physics.Raycast(ray, out hit, 10000) && (hit.transform.name == "mouse80Num3_20" ||
+			    hit.transform.name == "mouseAni4_20")){
 				// This is the correct answer for question 20, with Pmouse77/78/79.
 				textureCounter = 0;
 				
@@ -2428,14 +2428,14 @@ public class levelFour : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Picks a new question index from 0 to 18 that differs from the previous one, then slides
+	/// Picks a new question index from 0 to 19 that differs from the previous one, then slides
 	/// "All" to it.
 	/// </summary>
 	public virtual void  CheckRanNumber (){
-		ranNumber = Random.Range(0,19);
+		ranNumber = Random.Range(0,20);
 		
-		// On a repeat it draws again recursively. With 19 possible values, a repeat happens about
-		// 1 time in 19, so the recursion is almost always shallow.
+		// On a repeat it draws again recursively. With 20 possible values, a repeat happens about
+		// 1 time in 20, so the recursion is almost always shallow.
 		if (prevRanNumber == ranNumber){
 			CheckRanNumber();
 		}
