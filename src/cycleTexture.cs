@@ -22,8 +22,9 @@ public class cycleTexture : MonoBehaviour
 	}
 	public virtual void Start()
 	{
-        // LoadAudioClip hides the renderer; the first cycle, delay2 seconds later, shows it again.
-        InvokeRepeating("CycleTextures", delay2, delay3);
+        // LoadAudioClip hides the renderer; the first cycle, delay1 seconds later, shows it again,
+        // and the cycles repeat every delay2 seconds.
+        InvokeRepeating("CycleTextures", delay1, delay2);
         LoadAudioClip();
 	}
 	public virtual void CycleTextures()
