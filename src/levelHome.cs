@@ -38,7 +38,7 @@ public class levelHome : MonoBehaviour
 			SoundOnObject.collider.enabled = false;
 			SoundOnObject.renderer.enabled = false;
 		} else if (soundstatus == 1) {
-			AudioListener.volume = 100;
+			AudioListener.volume = 1;
 			SoundOffObject.collider.enabled = false;
 			SoundOffObject.renderer.enabled = false;
 			SoundOnObject.collider.enabled = true;
@@ -54,7 +54,7 @@ public class levelHome : MonoBehaviour
 		if (Input.GetMouseButtonDown (0)) {
 			//Mute off
 			if (Physics.Raycast (ray, out hit, 10000) && hit.transform.name == "soundOff") {
-				AudioListener.volume = 100;
+				AudioListener.volume = 1;
 				SoundOffObject.collider.enabled = false;
 				SoundOffObject.renderer.enabled = false;
 				SoundOnObject.collider.enabled = true;
