@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 using Random = UnityEngine.Random;
 
 [Serializable]
@@ -32,7 +31,7 @@ public class cycleTexture : MonoBehaviour
         renderer.enabled = true;
         // Increments before indexing, so several textures start at textures[1]; an empty array
         // divides by zero.
-        textureCounter = (textureCounter += 1) % Extensions.get_length(textures);
+        textureCounter = (textureCounter + 1) % textures.Length;
         renderer.material.mainTexture = textures[textureCounter];
 	}
 	public virtual void LoadAudioClip()

@@ -56,14 +56,3 @@ namespace UnityEngine
 		}
 	}
 }
-
-namespace UnityScript.Lang
-{
-	public static class Extensions
-	{
-		public static int get_length(Array array)
-		{
-			return array.Length;
-		}
-	}
-}
