@@ -16,7 +16,7 @@ public class instruction : MonoBehaviour
 	{
 		Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 		// Only a left click on a collider named exactly "home", within 10000 units, goes home.
-		if ((Input.GetMouseButtonDown(0)) && (Physics.Raycast(ray, out hit, 10000)) && Equals(hit.transform.name, "home"))
+		if (Input.GetMouseButtonDown(0) && Physics.Raycast(ray, out hit, 10000) && hit.transform.name == "home")
 		{
             audio.PlayOneShot(buttonSound);
             Home.renderer.material.mainTexture = HomeGlow;

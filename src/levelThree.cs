@@ -213,8 +213,8 @@ public class levelThree : MonoBehaviour
 	public void Start ()
 	{
 		// The integer overload of Random.Range leaves out its upper bound, so ranNumber is 0 to 19
-		// here. The int cast changes nothing.
-		ranNumber = (int)Random.Range(0,20);
+		// here.
+		ranNumber = Random.Range(0,20);
 		// Slides the parent "All" so that its x is -20 times ranNumber. For example, ranNumber 3
 		// gives x = -60. Only x changes; y and z keep their values.
 		allPosition = ranNumber * -20;
@@ -2238,7 +2238,7 @@ public class levelThree : MonoBehaviour
 	/// </summary>
 	public void CheckRanNumber()
 	{
-		ranNumber = (int)Random.Range(0,20);
+		ranNumber = Random.Range(0,20);
 		if( prevRanNumber == ranNumber)
 			CheckRanNumber();
 		else
