@@ -70,6 +70,23 @@ public abstract class GameTest : IDisposable
 		Assert.DoesNotContain(false, seen);
 	}
 
+	/// <summary>
+	/// After a right pick: the blocker takes CLICK, and 4 s on the praise is gone, the count cue
+	/// plays and "All" has left BEFORE.
+	/// </summary>
+	protected void BlocksThenSlides(string click, float before)
+	{
+		Assert.True(Object("blocker").collider.enabled);
+		Play.Click(click);
+		Assert.Empty(Printed());
+
+		Play.Wait(4.1f);
+		Assert.False(Object("blocker").collider.enabled);
+		Assert.False(Object("veryGoodAnim").active);
+		Assert.Equal(new[] { "sound countNumber" }, Printed());
+		Assert.NotEqual(before, X("All"));
+	}
+
 	public void Dispose()
 	{
 		Console.SetOut(standardOut);

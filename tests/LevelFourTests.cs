@@ -16,15 +16,7 @@ public class LevelFourTests : GameTest
 		Assert.Equal(19, Engine.objects.Count(o => o.name.StartsWith("ques") && o.active));
 		Assert.Equal(new[] { "numberAdd1_1_S" },
 			Engine.objects.Where(o => o.name.StartsWith("numberAdd") && o.active).Select(o => o.name));
-		Assert.True(Object("blocker").collider.enabled);
-		Play.Click("mouse4Num4_1");
-		Assert.Empty(Printed());
-
-		Play.Wait(4.1f);
-		Assert.False(Object("blocker").collider.enabled);
-		Assert.False(Object("veryGoodAnim").active);
-		Assert.Equal(new[] { "sound countNumber" }, Printed());
-		Assert.NotEqual(before, X("All"));
+		BlocksThenSlides("mouse4Num4_1", before);
 		foreach (string picture in new[] { "Pmouse1", "Pmouse2", "Pmouse4" })
 			Assert.Equal(0.5f, Object(picture).transform.localScale.x);
 		Assert.Equal(1, Object("Pmouse3").transform.localScale.x);

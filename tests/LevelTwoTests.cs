@@ -39,15 +39,7 @@ public class LevelTwoTests : GameTest
 		Assert.Equal(3, wrong.Length);
 		Assert.All(wrong, o => Assert.False(o.active));
 		Assert.True(Object(right).transform.localScale.x < 1);
-		Assert.True(Object("blocker").collider.enabled);
-		Play.Click(right);
-		Assert.Empty(Printed());
-
-		Play.Wait(4.1f);
-		Assert.False(Object("blocker").collider.enabled);
-		Assert.False(Object("veryGoodAnim").active);
-		Assert.Equal(new[] { "sound countNumber" }, Printed());
-		Assert.NotEqual(before, X("All"));
+		BlocksThenSlides(right, before);
 		Play.Click("home");
 		Assert.Equal(new[] { "sound buttonSound", "load levelHome" }, Printed());
 	}
